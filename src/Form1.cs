@@ -878,8 +878,9 @@ namespace AC_Power_Analyser
           this.Series_AccPowerPoint.ChartType = SeriesChartType.Column;
           this.chart_Power.Series.Clear();
           this.Series_AccPowerPoint.Points.Clear();
-          // The hour chart shows 24 finished hours as columns, from PowerHour[0] to PowerHour[23].
-          for (int LoopCounter = -24; LoopCounter < 0; LoopCounter++)
+          // The hour chart shows 25 finished hours as columns, from PowerHour[0] to PowerHour[24],
+          // the hour just finished.
+          for (int LoopCounter = -24; LoopCounter < 1; LoopCounter++)
           {
             this.Series_AccPowerPoint.Points.AddXY(LoopCounter, PowerHour[LoopCounter + 24]);
           }
@@ -1502,7 +1503,12 @@ namespace AC_Power_Analyser
 
     private void Form1_FormClosing(object sender, FormClosingEventArgs e)
     {
-      this.ExitOfPowerAnalyser();
+      // Application.Exit in ExitOfPowerAnalyser raises FormClosing again (Mono does not guard
+      // the re-entry), so that closing does not save and exit a second time.
+      if (e.CloseReason != CloseReason.ApplicationExitCall)
+      {
+        this.ExitOfPowerAnalyser();
+      }
     }
 
     private void button_Exit_Click(object sender, EventArgs e)

@@ -40,15 +40,14 @@ namespace AC_Power_Analyser
             textBox_AqGaugeMax.Text = Form1.AqGaugeMax[Form1.SelectedSensor].ToString();
             if (Form1.AqGaugeMaxkW[Form1.SelectedSensor] == 1)
             {
-                // With the kW flag set, the last three characters of the stored value are swapped
-                // for "k", so 3000 is shown as "3k". This relies on the value printing with at
-                // least three trailing digits.
-                textBox_AqGaugeMax.Text = textBox_AqGaugeMax.Text.Remove(textBox_AqGaugeMax.Text.Length - 3, 3) + "k";
+                // With the kW flag set, the value is shown in thousands followed by "k", so 1500 is
+                // shown as "1.5k".
+                textBox_AqGaugeMax.Text = (Form1.AqGaugeMax[Form1.SelectedSensor] / 1000).ToString() + "k";
             }
             textBox_AqGaugeMin.Text = Form1.AqGaugeMin[Form1.SelectedSensor].ToString();
             if (Form1.AqGaugeMinkW[Form1.SelectedSensor] == 1)
             {
-                textBox_AqGaugeMin.Text = textBox_AqGaugeMin.Text.Remove(textBox_AqGaugeMin.Text.Length - 3, 3) + "k";
+                textBox_AqGaugeMin.Text = (Form1.AqGaugeMin[Form1.SelectedSensor] / 1000).ToString() + "k";
             }
 
             if (Form1.Smoothing[Form1.SelectedSensor] == 1) 
@@ -131,15 +130,14 @@ namespace AC_Power_Analyser
                     InfoWindow(1);
                     return;
                 }
-                if (Convert.ToDouble(textBox_NewVoltage.Text) < 0)
+                if (Convert.ToDouble(textBox_NewVoltage.Text) <= 0)
                 {
                     InfoWindow(2);
                     return;
                 }
                 // The coefficient is the raw per-cycle reading divided by the true value typed in.
                 // For example, a raw 2300 with 230 entered gives 10, so later readings divided by
-                // 10 show 230. An entry of 0 passes the negative check and divides by zero, giving
-                // infinity.
+                // 10 show 230.
                 Form1.VoltageCoef[Form1.SelectedSensor] = (Form1.RowVoltagePerCycle/Convert.ToDouble(textBox_NewVoltage.Text));
             }
 
@@ -155,7 +153,7 @@ namespace AC_Power_Analyser
                     InfoWindow(1);
                     return;
                 }
-                if (Convert.ToDouble(textBox_NewCurrent.Text) < 0)
+                if (Convert.ToDouble(textBox_NewCurrent.Text) <= 0)
                 {
                     InfoWindow(2);
                     return;
@@ -197,26 +195,21 @@ namespace AC_Power_Analyser
                 e.SuppressKeyPress = true;
                 string inString;
                 inString = textBox_AqGaugeMax.Text;
+                int kW = 0;
                 if (inString.EndsWith("k"))
                 {
-                    // Every "k" is replaced, not only the trailing one, so "1.5k" becomes
-                    // "1.5000". That parses as 1.5 rather than 1500, because the suffix is
-                    // expanded as text and not multiplied.
-                    inString = inString.Replace("k","000");
-                    // The kW flag is set before the number is checked, so it stays changed even
-                    // when the entry is then rejected as non-numeric.
-                    Form1.AqGaugeMaxkW[Form1.SelectedSensor] = 1;
-                }
-                else
-                {
-                    Form1.AqGaugeMaxkW[Form1.SelectedSensor] = 0;
+                    // The number before the trailing "k" is in kW, so "1.5k" is 1500.
+                    inString = inString.Remove(inString.Length - 1);
+                    kW = 1;
                 }
                 if (IsTextNumber(inString) == false)
                 {
                     InfoWindow(1);
                     return;
                 }
-                Form1.AqGaugeMax[Form1.SelectedSensor] = Convert.ToDouble(inString);
+                // The kW flag changes only once the entry is accepted.
+                Form1.AqGaugeMaxkW[Form1.SelectedSensor] = kW;
+                Form1.AqGaugeMax[Form1.SelectedSensor] = Convert.ToDouble(inString) * (kW == 1 ? 1000 : 1);
             }
 
         }
@@ -228,23 +221,20 @@ namespace AC_Power_Analyser
                 e.SuppressKeyPress = true;
                 string inString;
                 inString = textBox_AqGaugeMin.Text;
+                int kW = 0;
                 if (inString.EndsWith("k"))
                 {
-                    inString = inString.Replace("k", "000");
-                    // As with the maximum, the kW flag is updated before validation and keeps its
-                    // new value even if the entry is rejected.
-                    Form1.AqGaugeMinkW[Form1.SelectedSensor] = 1;
-                }
-                else
-                {
-                    Form1.AqGaugeMinkW[Form1.SelectedSensor] = 0;
+                    inString = inString.Remove(inString.Length - 1);
+                    kW = 1;
                 }
                 if (IsTextNumber(inString) == false)
                 {
                     InfoWindow(1);
                     return;
                 }
-                Form1.AqGaugeMin[Form1.SelectedSensor] = Convert.ToDouble(inString);
+                // As with the maximum, the kW flag changes only once the entry is accepted.
+                Form1.AqGaugeMinkW[Form1.SelectedSensor] = kW;
+                Form1.AqGaugeMin[Form1.SelectedSensor] = Convert.ToDouble(inString) * (kW == 1 ? 1000 : 1);
             }
 
         }
@@ -263,13 +253,12 @@ namespace AC_Power_Analyser
             if (e.KeyData == Keys.Return)
             {
                 e.SuppressKeyPress = true;
-                if (IsTextNumber(textBox_DCOffsetCancelRight.Text) == false)
+                if (int.TryParse(textBox_DCOffsetCancelRight.Text, out _) == false)
                 {
                     InfoWindow(1);
                     return;
                 }
-                // IsTextNumber accepts decimals such as "1.5", but Convert.ToInt32 throws on them,
-                // so only whole numbers get through this handler.
+                // Only whole numbers are accepted, as Convert.ToInt32 needs; "1.5" is refused.
                 Form1.DCOffsetCorrectionRight[Form1.SelectedSensor] = Convert.ToInt32(textBox_DCOffsetCancelRight.Text);
             }
         }
@@ -279,7 +268,7 @@ namespace AC_Power_Analyser
             if (e.KeyData == Keys.Return)
             {
                 e.SuppressKeyPress = true;
-                if (IsTextNumber(textBox_DCOffsetCancelLeft.Text) == false)
+                if (int.TryParse(textBox_DCOffsetCancelLeft.Text, out _) == false)
                 {
                     InfoWindow(1);
                     return;
@@ -319,7 +308,7 @@ namespace AC_Power_Analyser
             // If either offset text is not numeric, correction is turned off again. Setting
             // Checked to false here re-enters this handler with the box unchecked, the same text
             // check fails again, and a second info window opens.
-            if (IsTextNumber(textBox_DCOffsetCancelRight.Text) == false)
+            if (int.TryParse(textBox_DCOffsetCancelRight.Text, out _) == false)
             {
                 InfoWindow(1);
                 checkBox_OffsetCorrection.Checked = false;
@@ -328,7 +317,7 @@ namespace AC_Power_Analyser
             }
             Form1.DCOffsetCorrectionRight[Form1.SelectedSensor] = Convert.ToInt32(textBox_DCOffsetCancelRight.Text);
 
-            if (IsTextNumber(textBox_DCOffsetCancelLeft.Text) == false)
+            if (int.TryParse(textBox_DCOffsetCancelLeft.Text, out _) == false)
             {
                 InfoWindow(1);
                 checkBox_OffsetCorrection.Checked = false;
