@@ -63,7 +63,7 @@ namespace AC_Power_Analyser
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Form3";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ABOUT";
             this.Load += new System.EventHandler(this.Form3_Load);
             this.ResumeLayout(false);

@@ -12,7 +12,7 @@ namespace AC_Power_Analyser
 
         private void Form3_Load(object sender, EventArgs e)
         {
-            label_Version.Text = "Version " + Application.ProductVersion;
+            label_Version.Text = "Version " + typeof(Form3).Assembly.GetName().Version;
         }
 
         private void button_FormClose_Click(object sender, EventArgs e)
