@@ -305,7 +305,7 @@ namespace AC_Power_Analyser
                 button_ReadDCOffset.Enabled = true;
             }
 
-            // If either offset text is not numeric, correction is turned off again. Setting
+            // If either offset text is not a whole number, correction is turned off again. Setting
             // Checked to false here re-enters this handler with the box unchecked, the same text
             // check fails again, and a second info window opens.
             if (int.TryParse(textBox_DCOffsetCancelRight.Text, out _) == false)

@@ -100,6 +100,14 @@ namespace AC_Power_Analyser.Tests
             return this.Form;
         }
 
+        /// <summary>Starts on the standard input (see JobTests) with one METER sensor selected.</summary>
+        public Form1 StartMeter(int blocks = 12)
+        {
+            this.WriteWav(0.5, 0.25, 30);
+            this.WriteSettings(1, Sensor);
+            return this.Start(blocks);
+        }
+
         public void WaitBlocks(int count)
         {
             int first = Blocks;

@@ -54,9 +54,7 @@ namespace AC_Power_Analyser.Tests
         {
             using (Harness h = new Harness())
             {
-                h.WriteWav(0.5, 0.25, 30);
-                h.WriteSettings(1, Harness.Sensor);
-                h.Start();
+                h.StartMeter();
                 Assert.Equal(Volts, Form1.VoltageRMS, 0.2);
                 Assert.Equal(Amps, Form1.CurrentRMS, 0.02);
                 Assert.Equal(Volts * Amps, Form1.AppaPower, 2.0);
@@ -81,9 +79,7 @@ namespace AC_Power_Analyser.Tests
         {
             using (Harness h = new Harness())
             {
-                h.WriteWav(0.5, 0.25, 30);
-                h.WriteSettings(1, Harness.Sensor);
-                h.Start();
+                h.StartMeter();
                 Series[] series = h.Get<Chart>("chart_Wave").Series.ToArray();
                 Assert.Equal(new[] { "Voltage", "Current", "Power" }, series.Select(s => s.Name));
                 Assert.All(series, s => Assert.Equal(Enumerable.Range(-45, 450).Select(x => (double)x), s.Points.Select(p => p.XValue)));
@@ -101,9 +97,7 @@ namespace AC_Power_Analyser.Tests
         {
             using (Harness h = new Harness())
             {
-                h.WriteWav(0.5, 0.25, 30);
-                h.WriteSettings(1, Harness.Sensor);
-                h.Start(25);
+                h.StartMeter(25);
                 Chart chart = h.Get<Chart>("chart_Power");
                 Series points = h.Get<Series>("Series_AccPowerPoint");
                 Assert.Equal(new[] { points, h.Get<Series>("Series_AccPowerLine") }, chart.Series.ToArray());
@@ -132,9 +126,7 @@ namespace AC_Power_Analyser.Tests
         {
             using (Harness h = new Harness())
             {
-                h.WriteWav(0.5, 0.25, 30);
-                h.WriteSettings(1, Harness.Sensor);
-                h.Start(2);
+                h.StartMeter(2);
                 Button goStop = h.Get<Button>("button_WhGoStop");
                 Button reset = h.Get<Button>("button_WhReset");
                 Func<double> energy = () => (double)Harness.Static("IntegralPower");
@@ -174,9 +166,7 @@ namespace AC_Power_Analyser.Tests
         {
             using (Harness h = new Harness())
             {
-                h.WriteWav(0.5, 0.25, 30);
-                h.WriteSettings(1, Harness.Sensor);
-                h.Start(2);
+                h.StartMeter(2);
                 // The save dialog is modal, so the file it would have chosen is set directly.
                 string log = Path.Combine(h.Folder, "second.LOG");
                 Harness.Set(h.Form, "LogSecFileName", log);
@@ -210,9 +200,7 @@ namespace AC_Power_Analyser.Tests
         {
             using (Harness h = new Harness())
             {
-                h.WriteWav(0.5, 0.25, 30);
-                h.WriteSettings(1, Harness.Sensor);
-                h.Start();
+                h.StartMeter();
                 Form2 setup = h.OpenCalibration();
                 Assert.True(Form1.SensorCalOpen);
                 Assert.False(h.Get<ComboBox>("comboBox_Sensors").Enabled);
@@ -240,9 +228,7 @@ namespace AC_Power_Analyser.Tests
         {
             using (Harness h = new Harness())
             {
-                h.WriteWav(0.5, 0.25, 30);
-                h.WriteSettings(1, Harness.Sensor);
-                h.Start(2);
+                h.StartMeter(2);
                 Form2 setup = h.OpenCalibration();
                 CheckBox localization = Harness.Get<CheckBox>(setup, "checkBox_Localization");
                 localization.Checked = true;
@@ -269,9 +255,7 @@ namespace AC_Power_Analyser.Tests
         {
             using (Harness h = new Harness())
             {
-                h.WriteWav(0.5, 0.25, 30);
-                h.WriteSettings(1, Harness.Sensor);
-                h.Start(1);
+                h.StartMeter(1);
                 Harness.Get<Button>(h.OpenCalibration(), "button_About").PerformClick();
                 Assert.Equal("HOME AC POWER ANALYSER", Harness.Get<Label>(Harness.Open<Form3>(), "label_ProgramName").Text);
             }

@@ -13,11 +13,9 @@ namespace AC_Power_Analyser.Tests
     {
         private const double Watts = 16383 / 1.41421356 / 100 * 8191 / 1.41421356 / 500 * 0.8660254;
 
-        private static Form2 StartWithSetup(Harness h, string sensor = Harness.Sensor)
+        private static Form2 StartWithSetup(Harness h)
         {
-            h.WriteWav(0.5, 0.25, 30);
-            h.WriteSettings(1, sensor);
-            h.Start(2);
+            h.StartMeter(2);
             return h.OpenCalibration();
         }
 
@@ -115,9 +113,7 @@ namespace AC_Power_Analyser.Tests
         {
             using (Harness h = new Harness())
             {
-                h.WriteWav(0.5, 0.25, 30);
-                h.WriteSettings(1, Harness.Sensor);
-                h.Start(1);
+                h.StartMeter(1);
                 h.Get<ComboBox>("comboBox_ShowPower").SelectedIndex = 2;
                 Harness.SetStatic("HourCount", 35990);
                 Harness.PumpUntil(() => Harness.Blocks < 35990);
