@@ -126,16 +126,6 @@ namespace AC_Power_Analyser.Tests
             Assert.True(done(), "condition not reached in time");
         }
 
-        public static void Pump(int milliseconds)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
-            {
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
-        }
-
         public T Get<T>(string name) => Get<T>(this.Form, name);
 
         public static T Get<T>(object target, string name) => (T)target.GetType().GetField(name, Any).GetValue(target);
