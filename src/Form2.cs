@@ -305,13 +305,18 @@ namespace AC_Power_Analyser
                 button_ReadDCOffset.Enabled = true;
             }
 
-            // If either offset text is not a whole number, correction is turned off again. Setting
-            // Checked to false here re-enters this handler with the box unchecked, the same text
-            // check fails again, and a second info window opens.
+            // If either offset text is not a whole number, correction is turned off again. Unticking
+            // the box re-enters this handler unchecked, and that call shows the one info window.
             if (int.TryParse(textBox_DCOffsetCancelRight.Text, out _) == false)
             {
-                InfoWindow(1);
-                checkBox_OffsetCorrection.Checked = false;
+                if (checkBox_OffsetCorrection.Checked)
+                {
+                    checkBox_OffsetCorrection.Checked = false;
+                }
+                else
+                {
+                    InfoWindow(1);
+                }
                 Form1.DCOffsetCorrection[Form1.SelectedSensor] = 0;
                 return;
             }
@@ -319,8 +324,14 @@ namespace AC_Power_Analyser
 
             if (int.TryParse(textBox_DCOffsetCancelLeft.Text, out _) == false)
             {
-                InfoWindow(1);
-                checkBox_OffsetCorrection.Checked = false;
+                if (checkBox_OffsetCorrection.Checked)
+                {
+                    checkBox_OffsetCorrection.Checked = false;
+                }
+                else
+                {
+                    InfoWindow(1);
+                }
                 Form1.DCOffsetCorrection[Form1.SelectedSensor] = 0;
                 return;
             }

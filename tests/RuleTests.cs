@@ -102,7 +102,9 @@ namespace AC_Power_Analyser.Tests
                 Assert.Equal("The entry is not a number.", Message());
                 Assert.Equal(correction, Form1.DCOffsetCorrectionLeft[1]);
                 correct.Checked = false;
+                int windows = Application.OpenForms.OfType<Form4>().Count();
                 correct.Checked = true;
+                Assert.Equal(windows + 1, Application.OpenForms.OfType<Form4>().Count());
                 Assert.False(correct.Checked);
                 Assert.Equal(0, Form1.DCOffsetCorrection[1]);
             }
