@@ -271,6 +271,10 @@ namespace AC_Power_Analyser
 
       WatchDogCount = 0;
       this.timer_SoundIFWatchDog.Enabled = true;
+
+      // The active power label sits inside the dial. Under Mono the dial is stacked above it, so
+      // the label is brought to the front to show the figure.
+      this.label_ActivePower.BringToFront();
     }
 
     private void StartDataCapture(int DeviceNumber)
