@@ -262,6 +262,23 @@ namespace AC_Power_Analyser.Tests
         }
 
         [Fact]
+        public void SoundInterfaceSetup_StartsTheControlPanelAndTheProgramGoesOn()
+        {
+            using (Harness h = new Harness())
+            {
+                // The control panel stand-in under both names the build gives it off Windows.
+                string control = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "control");
+                Directory.CreateDirectory(Path.Combine(h.Folder, "C:", "Windows", "System32"));
+                File.Copy(control, Path.Combine(h.Folder, "C:", "Windows", "System32", "control"));
+                File.Copy(control, Path.Combine(h.Folder, @"C:\Windows\System32\control"));
+                h.StartMeter(1);
+                Form2 setup = h.OpenCalibration();
+                Harness.Get<Button>(setup, "button_SoundSetting").PerformClick();
+                Assert.Contains(setup, Application.OpenForms.OfType<Form2>());
+            }
+        }
+
+        [Fact]
         public void Exit_SavesSettingsOnceAndTheNextStartReadsThem()
         {
             using (Harness h = new Harness())
