@@ -154,8 +154,9 @@ namespace AC_Power_Analyser
         for (int ListLine = 1; ListLine < 11; ListLine++)
         {
           // Default line for each sensor. The fields are in the header order, with smoothing 1
-          // (off) and a sample rate of 48000.
-          SensorList[ListLine] = "INTERFACE_" + ListLine.ToString() + ";0;0;0;0;0;0;0;0;100;500.0;0.0;0;100;1;0;0;0;48000;PC sound interface information";
+          // (off) and a sample rate of 48000. The numbers are whole, so they parse alike in every
+          // culture.
+          SensorList[ListLine] = "INTERFACE_" + ListLine.ToString() + ";0;0;0;0;0;0;0;0;100;500;0;0;100;1;0;0;0;48000;PC sound interface information";
         }
         SensorList[11] = "Selected sensor";
         SensorList[12] = "1";
@@ -357,6 +358,8 @@ namespace AC_Power_Analyser
 
       if (this.OneCycle < 96 && SampleRate == 48000 || this.OneCycle < 192 && SampleRate == 96000 || this.OneCycle < 384 && SampleRate == 192000)
       {
+        // No whole cycle: the sums below then run over no samples, to match the divisor of 1.
+        EndPointLeft = StartPointLeft;
         this.OneCycle = 1;
         this.OneDegreeData = 1;
       }

@@ -33,6 +33,9 @@ namespace AC_Power_Analyser.Tests
                 Harness.Enter(setup, "textBox_NewCurrent", "0");
                 Assert.Equal("The value must be greater than zero.", Message());
                 Assert.Equal(500.0, Form1.CurrentCoef[1]);
+                Harness.Enter(setup, "textBox_NewVoltage", "0");
+                Assert.Equal("The value must be greater than zero.", Message());
+                Assert.Equal(100.0, Form1.VoltageCoef[1]);
             }
         }
 
@@ -101,6 +104,10 @@ namespace AC_Power_Analyser.Tests
                 Harness.Enter(setup, "textBox_DCOffsetCancelLeft", "1.5");
                 Assert.Equal("The entry is not a number.", Message());
                 Assert.Equal(correction, Form1.DCOffsetCorrectionLeft[1]);
+                int right = Form1.DCOffsetCorrectionRight[1];
+                Harness.Enter(setup, "textBox_DCOffsetCancelRight", "1.5");
+                Assert.Equal("The entry is not a number.", Message());
+                Assert.Equal(right, Form1.DCOffsetCorrectionRight[1]);
                 correct.Checked = false;
                 int windows = Application.OpenForms.OfType<Form4>().Count();
                 correct.Checked = true;
