@@ -86,9 +86,9 @@ namespace AC_Power_Analyser
     private int[] WaveDataLeft = new int[19200];
     private int[] WaveDataRight = new int[20000];
     private int[] Power = new int[19200];
-    private static double[] PowerSecond = new double[60];
-    private static double[] PowerMinute = new double[60];
-    private static double[] PowerHour = new double[25];
+    private static double[] PowerSecond = new double[LOGMAXSECOND];
+    private static double[] PowerMinute = new double[LOGMAXMINUTE];
+    private static double[] PowerHour = new double[LOGMAXHOUR];
     private static double VoltageSecound = 0;
     private static double CurrentSecound = 0;
     private static double VoltageMinute = 0;
@@ -165,7 +165,7 @@ namespace AC_Power_Analyser
       {
         // Runs whether the file was read or the defaults were built. Each sensor line must have 20
         // fields, and the numbers must parse in the current culture.
-        string[] SensorInfo = { "" };
+        string[] SensorInfo;
 
         for (int ListLine = 1; ListLine < 11; ListLine++)
         {
@@ -569,10 +569,7 @@ namespace AC_Power_Analyser
       {
         // Turns a count of seconds into a TimeSpan for the same d hh:mm:ss format as the elapsed
         // time.
-        DateTime Dummytime = new DateTime(0);
-        DateTime NowTime2 = Dummytime.AddSeconds(this.WhHaltTime);
-        TimeSpan TotalTime2 = NowTime2 - Dummytime;
-        this.label_HaltTime.Text = TotalTime2.ToString(@"d\d\ hh\:mm\:ss");
+        this.label_HaltTime.Text = TimeSpan.FromSeconds(this.WhHaltTime).ToString(@"d\d\ hh\:mm\:ss");
       }
 
       // Display active power on the gauge
@@ -662,10 +659,7 @@ namespace AC_Power_Analyser
       this.DrawGraphPowerAndLog();
 
       // LoopTime is the processing time of one block in milliseconds.
-      DateTime EndTime2 = DateTime.Now;
-
-      TimeSpan Operatiotime2 = EndTime2 - StartTime;
-      LoopTime = Operatiotime2.TotalMilliseconds;
+      LoopTime = (DateTime.Now - StartTime).TotalMilliseconds;
 
       // Restart sampling interrupts
       this.InputDataStream.DataAvailable += this.sourceStream_DataAvailable;
@@ -694,8 +688,8 @@ namespace AC_Power_Analyser
           // The current sample is offset by the same phase correction used in the power sum, so
           // the plotted current lines up with the computed power.
           int LocalIndex = this.DispStartPointLeft + (int)(this.OneDegreeData * LoopCounter);
-          LocalWaveDataLeft[LoopCounter] = (int)this.WaveDataLeft[LocalIndex];
-          LocalWaveDataRight[LoopCounter] = (int)this.WaveDataRight[LocalIndex + this.SensorPhaseCorrection];
+          LocalWaveDataLeft[LoopCounter] = this.WaveDataLeft[LocalIndex];
+          LocalWaveDataRight[LoopCounter] = this.WaveDataRight[LocalIndex + this.SensorPhaseCorrection];
 
           if (LocalWaveDataLeft[LoopCounter] > LeftMaximum)
           {
@@ -798,8 +792,7 @@ namespace AC_Power_Analyser
         if (this.LogSecond == true)
         {
           StreamWriter LogFileName = new StreamWriter(this.LogSecFileName, true);
-          DateTime LogTime = DateTime.Now;
-          LogFileName.WriteLine(LogTime.ToString("yyyy/MM/dd, HH:mm:ss") + ", " + VoltageSecound.ToString("0.0") + ", " + CurrentSecound.ToString("0.000") + ", " + PowerSecond[LOGMAXSECOND - 1].ToString("0.0"));
+          LogFileName.WriteLine(DateTime.Now.ToString("yyyy/MM/dd, HH:mm:ss") + ", " + VoltageSecound.ToString("0.0") + ", " + CurrentSecound.ToString("0.000") + ", " + PowerSecond[LOGMAXSECOND - 1].ToString("0.0"));
           LogFileName.Close();
 
           this.LogSecCount++;
@@ -851,8 +844,7 @@ namespace AC_Power_Analyser
         if (this.LogMinute == true)
         {
           StreamWriter LogFileWriter = new StreamWriter(this.LogMinFileName, true);
-          DateTime LogTime = DateTime.Now;
-          LogFileWriter.WriteLine(LogTime.ToString("yyyy/MM/dd, HH:mm:ss") + ", " + VoltageMinute.ToString("0.0") + ", " + CurrentMinute.ToString("0.000") + ", " + PowerMinute[LOGMAXMINUTE - 1].ToString("0.0"));
+          LogFileWriter.WriteLine(DateTime.Now.ToString("yyyy/MM/dd, HH:mm:ss") + ", " + VoltageMinute.ToString("0.0") + ", " + CurrentMinute.ToString("0.000") + ", " + PowerMinute[LOGMAXMINUTE - 1].ToString("0.0"));
           LogFileWriter.Close();
 
           this.LogMinCount++;
@@ -905,8 +897,7 @@ namespace AC_Power_Analyser
         if (this.LogHour == true)
         {
           StreamWriter LogFileName = new StreamWriter(this.LogHourFineName, true);
-          DateTime LogTime = DateTime.Now;
-          LogFileName.WriteLine(LogTime.ToString("yyyy/MM/dd, HH:mm:ss") + ", " + VoltageHour.ToString("0.0") + ", " + CurrentHour.ToString("0.000") + ", " + PowerHour[LOGMAXHOUR - 1].ToString("0.0"));
+          LogFileName.WriteLine(DateTime.Now.ToString("yyyy/MM/dd, HH:mm:ss") + ", " + VoltageHour.ToString("0.0") + ", " + CurrentHour.ToString("0.000") + ", " + PowerHour[LOGMAXHOUR - 1].ToString("0.0"));
           LogFileName.Close();
 
           this.LogHourCount++;
@@ -1601,8 +1592,7 @@ namespace AC_Power_Analyser
         SoundIFOpenError = false;
 
         StreamWriter LogWriter = new StreamWriter("SoundIFError.LOG", true);
-        DateTime LogTime = DateTime.Now;
-        LogWriter.WriteLine(LogTime.ToString("yyyy/MM/dd, HH:mm:ss"));
+        LogWriter.WriteLine(DateTime.Now.ToString("yyyy/MM/dd, HH:mm:ss"));
         LogWriter.Close();
 
         try
@@ -1669,7 +1659,7 @@ namespace AC_Power_Analyser
     /// </summary>
     private void SetLanguage(int lanNo)
     {
-      string[] TextOut = { "" };
+      string[] TextOut;
 
       try
       {
@@ -1680,7 +1670,7 @@ namespace AC_Power_Analyser
         return;
       }
 
-      string[] ColumnReader = { "" };
+      string[] ColumnReader;
       for (int i = 0; i < TextOut.Length; i++)
       {
         ColumnReader = TextOut[i].Split(';');
