@@ -14,7 +14,7 @@ namespace AC_Power_Analyser
     private const int LOGMAXSECOND = 60;
     private const int LOGMAXMINUTE = 60;
     private const int LOGMAXHOUR = 25;
-    private const int SootherMaxCount = 30;
+    private const int SmootherMaxCount = 30;
 
     public static string[] SensorList = new string[20];
     public static string[] SensorName = new string[11];
@@ -44,8 +44,8 @@ namespace AC_Power_Analyser
     public static double LoopTime;
     public static int MaxLeft;
     public static int MaxRight;
-    public static double RowVoltagePerCycle;
-    public static double RowCurrentPerCycle;
+    public static double RawVoltagePerCycle;
+    public static double RawCurrentPerCycle;
     public static double VoltageRMS = 0;
     public static double CurrentRMS = 0;
     public static double AppaPower = 0;
@@ -53,8 +53,8 @@ namespace AC_Power_Analyser
     public static bool SensorCalOpen = false;
     public static bool SampleRateChanged = false;
     public static int NaudioRestartCount = 0;
-    private static double RowVoltageTotal;
-    private static double RowCurrentTotal;
+    private static double RawVoltageTotal;
+    private static double RawCurrentTotal;
     private static int SampleRate;
     private int DataLength;
     private int StartPointLeft;
@@ -74,7 +74,7 @@ namespace AC_Power_Analyser
     private string LogDate;
     private string LogSecFileName;
     private string LogMinFileName;
-    private string LogHourFineName;
+    private string LogHourFileName;
     private int LogSecCount;
     private int LogMinCount;
     private int LogHourCount;
@@ -89,15 +89,15 @@ namespace AC_Power_Analyser
     private static double[] PowerSecond = new double[LOGMAXSECOND];
     private static double[] PowerMinute = new double[LOGMAXMINUTE];
     private static double[] PowerHour = new double[LOGMAXHOUR];
-    private static double VoltageSecound = 0;
-    private static double CurrentSecound = 0;
+    private static double VoltageSecond = 0;
+    private static double CurrentSecond = 0;
     private static double VoltageMinute = 0;
     private static double CurrentMinute = 0;
     private static double VoltageHour = 0;
     private static double CurrentHour = 0;
     private static double IntegralPower = 0;
-    private static int item = 10;
-    private static double[,] SootherMemory = new double[item, SootherMaxCount];
+    private static int SmootherItemCount = 10;
+    private static double[,] SmootherMemory = new double[SmootherItemCount, SmootherMaxCount];
     private static int SecondCount = 0;
     private static int MinuteCount = 0;
     private static int HourCount = 0;
@@ -402,11 +402,11 @@ namespace AC_Power_Analyser
 
       // Clear totals and compute data
 
-      RowVoltageTotal = 0;
-      RowCurrentTotal = 0;
+      RawVoltageTotal = 0;
+      RawCurrentTotal = 0;
       ActivePowerTotal = 0;
-      double TemporyData;
-      double CurrentVoltage;
+      double VoltageSample;
+      double CurrentSample;
 
       // This turns the sensor's phase offset in degrees into a whole-sample shift of the current
       // channel. For example, 960 * 3.0 / 360 = 8 samples, truncated toward zero.
@@ -416,18 +416,18 @@ namespace AC_Power_Analyser
       // current sample is taken shifted by the phase correction.
       for (int Li = StartPointLeft; Li < EndPointLeft; Li++)
       {
-        TemporyData = WaveDataLeft[Li];
-        CurrentVoltage = WaveDataRight[Li + SensorPhaseCorrection];
-        RowVoltageTotal += TemporyData * TemporyData;
-        RowCurrentTotal += CurrentVoltage * CurrentVoltage;
-        ActivePowerTotal += TemporyData * CurrentVoltage;
+        VoltageSample = WaveDataLeft[Li];
+        CurrentSample = WaveDataRight[Li + SensorPhaseCorrection];
+        RawVoltageTotal += VoltageSample * VoltageSample;
+        RawCurrentTotal += CurrentSample * CurrentSample;
+        ActivePowerTotal += VoltageSample * CurrentSample;
       }
 
       // RMS in raw sample units. Dividing by the sensor coefficient gives volts or amps.
-      RowVoltagePerCycle = Math.Sqrt(RowVoltageTotal / this.OneCycle);
-      RowCurrentPerCycle = Math.Sqrt(RowCurrentTotal / this.OneCycle);
-      VoltageRMS = RowVoltagePerCycle / Lv;
-      CurrentRMS = RowCurrentPerCycle / Lc;
+      RawVoltagePerCycle = Math.Sqrt(RawVoltageTotal / this.OneCycle);
+      RawCurrentPerCycle = Math.Sqrt(RawCurrentTotal / this.OneCycle);
+      VoltageRMS = RawVoltagePerCycle / Lv;
+      CurrentRMS = RawCurrentPerCycle / Lc;
 
       // Smoothing
 
@@ -501,12 +501,12 @@ namespace AC_Power_Analyser
       this.label_Frequency.Text = Frequency.ToString("0.0 Hz");
 
       // Display phase difference
-      double PhaseDiffrence = PhaseShift + PhaseOffset[SelectedSensor];
-      PhaseDiffrence = this.Smoother(4, PhaseDiffrence);
-      int PhaseSign = Math.Sign(PhaseDiffrence);
+      double PhaseDifference = PhaseShift + PhaseOffset[SelectedSensor];
+      PhaseDifference = this.Smoother(4, PhaseDifference);
+      int PhaseSign = Math.Sign(PhaseDifference);
       // The sign shown is the opposite of the computed phase difference.
       PhaseSign *= -1;
-      PhaseDiffrence = Math.Abs(PhaseDiffrence);
+      PhaseDifference = Math.Abs(PhaseDifference);
 
       switch (PhaseSign)
       {
@@ -521,7 +521,7 @@ namespace AC_Power_Analyser
           break;
       }
 
-      this.label_PhaseShift.Text = PhaseDiffrence.ToString("0.0 deg");
+      this.label_PhaseShift.Text = PhaseDifference.ToString("0.0 deg");
 
       // Display power factor
       double PowerFactor = ActivePower / AppaPower;
@@ -574,20 +574,20 @@ namespace AC_Power_Analyser
 
       // Display active power on the gauge
 
-      double aquaguagedata = ActivePower;
-      if (aquaguagedata > AqGaugeMax[SelectedSensor])
+      double GaugeValue = ActivePower;
+      if (GaugeValue > AqGaugeMax[SelectedSensor])
       {
-        aquaguagedata = AqGaugeMax[SelectedSensor];
+        GaugeValue = AqGaugeMax[SelectedSensor];
         this.label_ActivePower.ForeColor = Color.Red;
       }
 
-      if (aquaguagedata < AqGaugeMin[SelectedSensor])
+      if (GaugeValue < AqGaugeMin[SelectedSensor])
       {
-        aquaguagedata = AqGaugeMin[SelectedSensor];
+        GaugeValue = AqGaugeMin[SelectedSensor];
         this.label_ActivePower.ForeColor = Color.Blue;
       }
 
-      if (aquaguagedata > AqGaugeMin[SelectedSensor] && aquaguagedata < AqGaugeMax[SelectedSensor])
+      if (GaugeValue > AqGaugeMin[SelectedSensor] && GaugeValue < AqGaugeMax[SelectedSensor])
       {
         this.label_ActivePower.ForeColor = Color.Blue;
       }
@@ -629,10 +629,10 @@ namespace AC_Power_Analyser
       // dial units.
       if (this.AqGaugeMax_kW == true)
       {
-        aquaguagedata /= 1000.0;
+        GaugeValue /= 1000.0;
       }
 
-      this.aquaGauge_ActivePower.Value = (float)aquaguagedata;
+      this.aquaGauge_ActivePower.Value = (float)GaugeValue;
 
       if (this.AqGaugeMax_kW == true)
       {
@@ -707,21 +707,21 @@ namespace AC_Power_Analyser
         {
           // Voltage is scaled to 0.9 of its peak and current to 0.8, so the two traces can be told
           // apart. Values below -1 are clipped to the chart's Y range.
-          double LocalWaveDataLeftLoopCounter = LocalWaveDataLeft[LoopCounter] * 0.9 / LeftMaximum;
-          if (LocalWaveDataLeftLoopCounter < -1)
+          double ScaledVoltage = LocalWaveDataLeft[LoopCounter] * 0.9 / LeftMaximum;
+          if (ScaledVoltage < -1)
           {
-            LocalWaveDataLeftLoopCounter = -1;
+            ScaledVoltage = -1;
           }
 
-          double LocalWaveDataRightLoopCounter = LocalWaveDataRight[LoopCounter] * 0.8 / RightMaximum;
-          if (LocalWaveDataRightLoopCounter < -1)
+          double ScaledCurrent = LocalWaveDataRight[LoopCounter] * 0.8 / RightMaximum;
+          if (ScaledCurrent < -1)
           {
-            LocalWaveDataRightLoopCounter = -1;
+            ScaledCurrent = -1;
           }
 
-          this.Series_Voltage.Points.AddXY(LoopCounter - 45, LocalWaveDataLeftLoopCounter);
-          this.Series_Current.Points.AddXY(LoopCounter - 45, LocalWaveDataRightLoopCounter);
-          this.Series_Power.Points.AddXY(LoopCounter - 45, LocalWaveDataLeftLoopCounter * LocalWaveDataRightLoopCounter * 0.972);
+          this.Series_Voltage.Points.AddXY(LoopCounter - 45, ScaledVoltage);
+          this.Series_Current.Points.AddXY(LoopCounter - 45, ScaledCurrent);
+          this.Series_Power.Points.AddXY(LoopCounter - 45, ScaledVoltage * ScaledCurrent * 0.972);
         }
       }
       catch
@@ -752,8 +752,8 @@ namespace AC_Power_Analyser
       // Add cumulative data for one minute
 
       PowerSecond[LOGMAXSECOND - 1] = PowerSecond[LOGMAXSECOND - 1] + ActivePower;
-      VoltageSecound += VoltageRMS;
-      CurrentSecound += CurrentRMS;
+      VoltageSecond += VoltageRMS;
+      CurrentSecond += CurrentRMS;
       SecondCount++;
 
       // 1 second
@@ -762,8 +762,8 @@ namespace AC_Power_Analyser
       {
         SecondCount = 0;
         PowerSecond[LOGMAXSECOND - 1] = PowerSecond[LOGMAXSECOND - 1] / 10;
-        VoltageSecound = VoltageSecound / 10;
-        CurrentSecound = CurrentSecound / 10;
+        VoltageSecond = VoltageSecond / 10;
+        CurrentSecond = CurrentSecond / 10;
         if (this.comboBox_ShowPower.SelectedIndex == 0)
         {
           this.label_PowerChart.Text = this.WordSECONDS;
@@ -791,17 +791,17 @@ namespace AC_Power_Analyser
 
         if (this.LogSecond == true)
         {
-          StreamWriter LogFileName = new StreamWriter(this.LogSecFileName, true);
-          LogFileName.WriteLine(DateTime.Now.ToString("yyyy/MM/dd, HH:mm:ss") + ", " + VoltageSecound.ToString("0.0") + ", " + CurrentSecound.ToString("0.000") + ", " + PowerSecond[LOGMAXSECOND - 1].ToString("0.0"));
-          LogFileName.Close();
+          StreamWriter LogFileWriter = new StreamWriter(this.LogSecFileName, true);
+          LogFileWriter.WriteLine(DateTime.Now.ToString("yyyy/MM/dd, HH:mm:ss") + ", " + VoltageSecond.ToString("0.0") + ", " + CurrentSecond.ToString("0.000") + ", " + PowerSecond[LOGMAXSECOND - 1].ToString("0.0"));
+          LogFileWriter.Close();
 
           this.LogSecCount++;
           this.label_Second.Text = this.LogSecCount.ToString();
         }
 
         PowerSecond[LOGMAXSECOND - 1] = 0;
-        VoltageSecound = 0;
-        CurrentSecound = 0;
+        VoltageSecond = 0;
+        CurrentSecond = 0;
       }
 
       // Add cumulative data for one hour
@@ -896,9 +896,9 @@ namespace AC_Power_Analyser
 
         if (this.LogHour == true)
         {
-          StreamWriter LogFileName = new StreamWriter(this.LogHourFineName, true);
-          LogFileName.WriteLine(DateTime.Now.ToString("yyyy/MM/dd, HH:mm:ss") + ", " + VoltageHour.ToString("0.0") + ", " + CurrentHour.ToString("0.000") + ", " + PowerHour[LOGMAXHOUR - 1].ToString("0.0"));
-          LogFileName.Close();
+          StreamWriter LogFileWriter = new StreamWriter(this.LogHourFileName, true);
+          LogFileWriter.WriteLine(DateTime.Now.ToString("yyyy/MM/dd, HH:mm:ss") + ", " + VoltageHour.ToString("0.0") + ", " + CurrentHour.ToString("0.000") + ", " + PowerHour[LOGMAXHOUR - 1].ToString("0.0"));
+          LogFileWriter.Close();
 
           this.LogHourCount++;
           this.label_Hour.Text = this.LogHourCount.ToString();
@@ -930,7 +930,7 @@ namespace AC_Power_Analyser
       {
         // The point at x = 0 is the average of the period still in progress, made from the blocks
         // counted so far.
-        double SsecondAverage = PowerMinute[LOGMAXMINUTE - 1] / MinuteCount;
+        double MinuteAverage = PowerMinute[LOGMAXMINUTE - 1] / MinuteCount;
         this.label_PowerChart.Text = this.WordMINUTES;
         this.Series_AccPowerPoint.ChartType = SeriesChartType.Point;
         this.chart_Power.Series.Clear();
@@ -943,8 +943,8 @@ namespace AC_Power_Analyser
         }
 
         this.chart_Power.ChartAreas["ChartArea1"].AxisX.Interval = 10;
-        this.Series_AccPowerPoint.Points.AddXY(0, SsecondAverage);
-        this.Series_AccPowerLine.Points.AddXY(0, SsecondAverage);
+        this.Series_AccPowerPoint.Points.AddXY(0, MinuteAverage);
+        this.Series_AccPowerLine.Points.AddXY(0, MinuteAverage);
         this.chart_Power.Series.Clear();
         this.chart_Power.Series.Add(this.Series_AccPowerPoint);
         this.chart_Power.Series.Add(this.Series_AccPowerLine);
@@ -953,7 +953,7 @@ namespace AC_Power_Analyser
       // hours
       if (this.comboBox_ShowPower.SelectedIndex == 2)
       {
-        double MinuteAverage = PowerHour[LOGMAXHOUR - 1] / HourCount;
+        double HourAverage = PowerHour[LOGMAXHOUR - 1] / HourCount;
         this.label_PowerChart.Text = this.WordHOURS;
         this.Series_AccPowerPoint.ChartType = SeriesChartType.Column;
         this.chart_Power.Series.Clear();
@@ -964,7 +964,7 @@ namespace AC_Power_Analyser
         }
 
         this.chart_Power.ChartAreas["ChartArea1"].AxisX.Interval = 5;
-        this.Series_AccPowerPoint.Points.AddXY(0, MinuteAverage);
+        this.Series_AccPowerPoint.Points.AddXY(0, HourAverage);
         this.chart_Power.Series.Clear();
         this.chart_Power.Series.Add(this.Series_AccPowerPoint);
       }
@@ -1112,16 +1112,16 @@ namespace AC_Power_Analyser
         this.LogDate = this.LogDate.Replace("/", "_");
         this.LogDate = this.LogDate.Replace(":", "_");
         this.LogDate = this.LogDate.Replace(" ", "-");
-        this.LogHourFineName = this.LogDate + "_Hour.LOG";
+        this.LogHourFileName = this.LogDate + "_Hour.LOG";
 
         this.saveFileDialog_LogHour.Title = "Hour log file";
-        this.saveFileDialog_LogHour.FileName = this.LogHourFineName;
+        this.saveFileDialog_LogHour.FileName = this.LogHourFileName;
         this.saveFileDialog_LogHour.Filter = "Log file| *.LOG | Any files | *.* ";
         if (this.saveFileDialog_LogHour.ShowDialog() == DialogResult.OK)
         {
-          this.LogHourFineName = this.saveFileDialog_LogHour.FileName;
+          this.LogHourFileName = this.saveFileDialog_LogHour.FileName;
 
-          StreamWriter LogWriter = new StreamWriter(this.LogHourFineName);
+          StreamWriter LogWriter = new StreamWriter(this.LogHourFileName);
           LogWriter.WriteLine("Date, Time, Voltage, Current, Power");
           LogWriter.Close();
 
@@ -1222,8 +1222,8 @@ namespace AC_Power_Analyser
       this.FindStartCentreEndPointLeft(ref this.StartPointLeft, ref this.CentrePointLeft, ref this.EndPointLeft);
 
       this.OverloadLeft = false;
-      double TemporyData = 0;
-      int DCoffsetTemporyData;
+      double SampleTotal = 0;
+      int DCoffsetAverage;
 
       // overload check and DC offset calculation
       for (int CalCounter = this.StartPointLeft; CalCounter < this.EndPointLeft; CalCounter++)
@@ -1233,10 +1233,10 @@ namespace AC_Power_Analyser
           this.OverloadLeft = true;
         }
 
-        TemporyData = TemporyData + this.WaveDataLeft[CalCounter];
+        SampleTotal = SampleTotal + this.WaveDataLeft[CalCounter];
       }
 
-      DCoffsetTemporyData = (int)(TemporyData / (this.EndPointLeft - this.StartPointLeft));
+      DCoffsetAverage = (int)(SampleTotal / (this.EndPointLeft - this.StartPointLeft));
 
       // DC offset is changed if the correction flag is on
       if (DCOffsetCorrection[SelectedSensor] == 1)
@@ -1246,10 +1246,10 @@ namespace AC_Power_Analyser
           this.WaveDataLeft[Li] += DCOffsetCorrectionLeft[SelectedSensor];
         }
 
-        DCoffsetTemporyData += DCOffsetCorrectionLeft[SelectedSensor];
+        DCoffsetAverage += DCOffsetCorrectionLeft[SelectedSensor];
       }
 
-      return DCoffsetTemporyData;
+      return DCoffsetAverage;
     }
 
     /// <summary>
@@ -1261,8 +1261,8 @@ namespace AC_Power_Analyser
       this.OverloadRight = false;
 
       // Calculation of data average value
-      double TemporyData = 0;
-      int DCoffsetTemporyData;
+      double SampleTotal = 0;
+      int DCoffsetAverage;
 
       for (int CalCounter = this.StartPointLeft; CalCounter < this.EndPointLeft; CalCounter++)
       {
@@ -1271,11 +1271,11 @@ namespace AC_Power_Analyser
           this.OverloadRight = true;
         }
 
-        TemporyData = TemporyData + this.WaveDataRight[CalCounter];
+        SampleTotal = SampleTotal + this.WaveDataRight[CalCounter];
       }
 
       // DC offset recalculation
-      DCoffsetTemporyData = (int)(TemporyData / (this.EndPointLeft - this.StartPointLeft));
+      DCoffsetAverage = (int)(SampleTotal / (this.EndPointLeft - this.StartPointLeft));
 
       // DC offset is changed if the correction flag is on
       if (DCOffsetCorrection[SelectedSensor] == 1)
@@ -1285,10 +1285,10 @@ namespace AC_Power_Analyser
           this.WaveDataRight[Li] += DCOffsetCorrectionRight[SelectedSensor];
         }
 
-        DCoffsetTemporyData += DCOffsetCorrectionRight[SelectedSensor];
+        DCoffsetAverage += DCOffsetCorrectionRight[SelectedSensor];
       }
 
-      return DCoffsetTemporyData;
+      return DCoffsetAverage;
     }
 
     /// <summary>
@@ -1369,17 +1369,17 @@ namespace AC_Power_Analyser
 
     private void FindStartCentreEndPointRight(ref int CycleStart, ref int CycleCentre, ref int CycleEnd)
     {
-      // Temp is 15 degrees of the previous block's cycle, using integer division. For example, 960
-      // / 360 = 2 and 2 * 15 = 30 samples. A crossing counts only when the sample 15 degrees later
-      // has the same sign, which keeps noise near zero on the current channel from being taken as
-      // an edge.
-      int Temp = this.OneCycle / 360 * 15;
+      // LookAhead is 15 degrees of the previous block's cycle, using integer division. For
+      // example, 960 / 360 = 2 and 2 * 15 = 30 samples. A crossing counts only when the sample 15
+      // degrees later has the same sign, which keeps noise near zero on the current channel from
+      // being taken as an edge.
+      int LookAhead = this.OneCycle / 360 * 15;
 
       int SearchStart = 1000;
 
       for (int i = SearchStart; i < this.DataLength; i++)
       {
-        if (this.WaveDataRight[SearchStart] < 0 && this.WaveDataRight[SearchStart + Temp] < 0)
+        if (this.WaveDataRight[SearchStart] < 0 && this.WaveDataRight[SearchStart + LookAhead] < 0)
         {
           break;
         }
@@ -1391,7 +1391,7 @@ namespace AC_Power_Analyser
 
       for (int i = SearchStart; i < this.DataLength; i++)
       {
-        if (this.WaveDataRight[SearchStart] > 0 && this.WaveDataRight[SearchStart + Temp] > 0)
+        if (this.WaveDataRight[SearchStart] > 0 && this.WaveDataRight[SearchStart + LookAhead] > 0)
         {
           break;
         }
@@ -1405,7 +1405,7 @@ namespace AC_Power_Analyser
 
       for (int i = SearchStart; i < this.DataLength; i++)
       {
-        if (this.WaveDataRight[SearchStart] < 0 && this.WaveDataRight[SearchStart + Temp] < 0)
+        if (this.WaveDataRight[SearchStart] < 0 && this.WaveDataRight[SearchStart + LookAhead] < 0)
         {
           break;
         }
@@ -1419,7 +1419,7 @@ namespace AC_Power_Analyser
 
       for (int i = SearchStart; i < this.DataLength; i++)
       {
-        if (this.WaveDataRight[SearchStart] > 0 && this.WaveDataRight[SearchStart + Temp] > 0)
+        if (this.WaveDataRight[SearchStart] > 0 && this.WaveDataRight[SearchStart + LookAhead] > 0)
         {
           break;
         }
@@ -1623,7 +1623,7 @@ namespace AC_Power_Analyser
 
     /// <summary>
     /// Returns a moving average of the last Smoothing values for one quantity row. Smoothing must
-    /// be from 1 to SootherMaxCount, which is 30, the width of each row. At 1 the value is returned
+    /// be from 1 to SmootherMaxCount, which is 30, the width of each row. At 1 the value is returned
     /// unchanged, and the row is not updated. Right after a start or a change of width, the older
     /// slots still hold zeros or old values, so the average takes that many blocks to settle.
     /// </summary>
@@ -1636,15 +1636,15 @@ namespace AC_Power_Analyser
 
       for (int Count = 1; Count < Smoothing[SelectedSensor]; Count++)
       {
-        SootherMemory[item, Count - 1] = SootherMemory[item, Count];
+        SmootherMemory[item, Count - 1] = SmootherMemory[item, Count];
       }
 
-      SootherMemory[item, Smoothing[SelectedSensor] - 1] = value;
+      SmootherMemory[item, Smoothing[SelectedSensor] - 1] = value;
 
       value = 0;
       for (int Count = 0; Count < Smoothing[SelectedSensor]; Count++)
       {
-        value += SootherMemory[item, Count];
+        value += SmootherMemory[item, Count];
       }
 
       value /= Smoothing[SelectedSensor];

@@ -138,7 +138,7 @@ namespace AC_Power_Analyser
                 // The coefficient is the raw per-cycle reading divided by the true value typed in.
                 // For example, a raw 2300 with 230 entered gives 10, so later readings divided by
                 // 10 show 230.
-                Form1.VoltageCoef[Form1.SelectedSensor] = (Form1.RowVoltagePerCycle/Convert.ToDouble(textBox_NewVoltage.Text));
+                Form1.VoltageCoef[Form1.SelectedSensor] = (Form1.RawVoltagePerCycle/Convert.ToDouble(textBox_NewVoltage.Text));
             }
 
         }
@@ -160,7 +160,7 @@ namespace AC_Power_Analyser
                 }
                 // Same scheme as voltage: raw 5.0 per cycle with 2.5 A entered gives a coefficient
                 // of 2.0.
-                Form1.CurrentCoef[Form1.SelectedSensor] = (Form1.RowCurrentPerCycle/Convert.ToDouble(textBox_NewCurrent.Text));
+                Form1.CurrentCoef[Form1.SelectedSensor] = (Form1.RawCurrentPerCycle/Convert.ToDouble(textBox_NewCurrent.Text));
             }
         }
 
