@@ -540,7 +540,7 @@ namespace AC_Power_Analyser
             // 
             // timer_InfoUpdate
             // 
-            this.timer_InfoUpdate.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timer_InfoUpdate.Tick += new System.EventHandler(this.timer_InfoUpdate_Tick);
             // 
             // label_VoltLabel
             // 

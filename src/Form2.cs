@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.Diagnostics;
@@ -340,40 +339,33 @@ namespace AC_Power_Analyser
 
         private void button_SoundSetting_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
+            ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.FileName = @"C:\Windows\System32\control";
             startInfo.Arguments = "mmsys.cpl 0,1";
             startInfo.CreateNoWindow = true;
             // UseShellExecute is false, so control.exe is started directly from its full path. The
             // arguments open the Sound control panel.
             startInfo.UseShellExecute = false;
-            System.Diagnostics.Process.Start(startInfo);
+            Process.Start(startInfo);
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void timer_InfoUpdate_Tick(object sender, EventArgs e)
         {
 
-            int tmpInt;
-
-            tmpInt = Form1.MaxRight;
             // Peak level as a fraction of the 16-bit full scale of 32768, shown as a percentage.
             // The DC offset is added back first, so a peak of 16000 with an offset of 384 shows
             // 50.0 %.
-            label_InputLevelRight.Text = ((double)(tmpInt + Form1.DCoffsetRight) / (double)32768).ToString("0.0 %");
-            tmpInt = Form1.MaxLeft;
-            label_InputLevelLeft.Text = ((double)(tmpInt + Form1.DCoffsetLeft) / (double)32768).ToString("0.0 %");
+            label_InputLevelRight.Text = ((Form1.MaxRight + Form1.DCoffsetRight) / 32768.0).ToString("0.0 %");
+            label_InputLevelLeft.Text = ((Form1.MaxLeft + Form1.DCoffsetLeft) / 32768.0).ToString("0.0 %");
 
-            tmpInt = Form1.DCoffsetRight;
-            label_DCoffsetRight.Text = tmpInt.ToString();
-            tmpInt = Form1.DCoffsetLeft;
-            label_DCoffsetLeft.Text = tmpInt.ToString();
+            label_DCoffsetRight.Text = Form1.DCoffsetRight.ToString();
+            label_DCoffsetLeft.Text = Form1.DCoffsetLeft.ToString();
 
             // The static LoopTime keeps the largest value seen and is never reset, so it persists
             // across openings of this form within the same run.
-            double tmpDb = Form1.LoopTime;          // max hold
-            if (LoopTime < tmpDb)
+            if (LoopTime < Form1.LoopTime)          // max hold
             {
-                LoopTime = tmpDb;
+                LoopTime = Form1.LoopTime;
             }
             label_LoopTime.Text = LoopTime.ToString("0.0 mS");
 
@@ -526,7 +518,7 @@ namespace AC_Power_Analyser
         private void SetLanguage(int lanNo)
         {
 
-            string[] LanText = new string[30];
+            string[] LanText;
             try
             {
                 LanText = File.ReadAllLines("LanguageSetup.SET");
@@ -536,13 +528,13 @@ namespace AC_Power_Analyser
                 return;
             }
 
-            string[] tmpText = new string[5];
+            string[] ColumnReader;
             for (int i = 0; LanText.Length > i; i++)
             {
                 // A line with fewer than lanNo + 1 fields throws here, and so does a file with
                 // fewer than 25 lines at the assignments below.
-                tmpText = LanText[i].Split(';');
-                LanText[i] = tmpText[lanNo];
+                ColumnReader = LanText[i].Split(';');
+                LanText[i] = ColumnReader[lanNo];
             }
 
             checkBox_Lock.Text = LanText[0];
